@@ -1,0 +1,14 @@
+namespace ChartboostSDK
+{
+/// <summary>
+/// Sets how ads treat the status bar on screen.
+/// </summary>
+public enum CBStatusBarBehavior
+{
+        Ignore,
+
+        RespectButtons,
+
+        Respect
+}
+}
