@@ -24,3 +24,8 @@ public class MonoBehaviour {
 	}
 }
 }
+public static class iTween {
+	public static object[] Hash(params object[] args) => args;
+	public static void FadeFrom(GameObject target, object[] args) {}
+}
+public class gameConfigs : MonoBehaviour {
