@@ -29,3 +29,8 @@ public static class iTween {
 	public static void FadeFrom(GameObject target, object[] args) {}
 }
 public class gameConfigs : MonoBehaviour {
+	public static gameConfigs mee;
+	public const string MENU_page = "MENU";
+	void Awake() => mee = this;
+	public void runActions(string page) => print($"showing {page} ads");
+}
